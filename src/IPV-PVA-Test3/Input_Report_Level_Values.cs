@@ -1,0 +1,65 @@
+using System.Windows;
+using System.Windows.Automation;
+using System.Windows.Automation.Peers;
+using System.Windows.Forms;
+using System.Xml.XPath;
+using ArtOfTest.Common;
+using ArtOfTest.Common.UnitTesting;
+using ArtOfTest.WebAii.Controls.HtmlControls;
+using ArtOfTest.WebAii.Controls.HtmlControls.HtmlAsserts;
+using ArtOfTest.WebAii.Core;
+using ArtOfTest.WebAii.Design;
+using ArtOfTest.WebAii.Design.Execution;
+using ArtOfTest.WebAii.Controls.XamlControls;
+using ArtOfTest.WebAii.Controls.XamlControls.XamlAsserts;
+using ArtOfTest.WebAii.Controls.XamlThreedCube;
+using ArtOfTest.WebAii.MemoryLeaks;
+using ArtOfTest.WebAii.ObjectModel;
+using ArtOfTest.WebAii.Silverlight;
+using ArtOfTest.WebAii.Silverlight.Telerik;
+using ArtOfTest.WebAii.Silverlight.UI;
+using ArtOfTest.WebAii.Win32;
+using ArtOfTest.WebAii.Win32.Dialogs;
+using Telerik.WebAii.Controls.Xaml.Wpf;
+
+
+namespace IPV_PVA_Test3
+{
+    public class Input_Report_Level_Values : BaseWebAiiTest
+    {
+        private Applications _applications = null;
+        public Applications Applications
+        {
+            get
+            {
+                if (_applications == null)
+                {
+                    _applications = new Applications(Manager.Current);
+                }
+                return _applications;
+            }
+        }
+
+        #region [Input Report Level Values]
+
+        [CodedStep(@"Set InputValue")]
+        public void SetValue_BsPerFinStatementAssets()
+        {
+            SetExtractedValue("InputValue", Data["BsPerFinStatementAssets"].ToString());
+        }
+
+        [CodedStep(@"Set InputValue")]
+        public void SetValue_BsPerFinStatementLiabilities()
+        {
+            SetExtractedValue("InputValue", Data["BsPerFinStatementLiabilities"].ToString());
+        }
+
+        [CodedStep(@"Set InputValue")]
+        public void SetValue_TotalTier1Equity()
+        {
+            SetExtractedValue("InputValue", Data["TotalTier1Equity"].ToString());
+        }
+
+        #endregion [Input Report Level Values]
+    }
+}
