@@ -50,22 +50,20 @@ namespace ArtOfTest.WebAii.Core
         public WpfApplication ActiveApplication { get; internal set; }
 
         /// <summary>Starts the program whose visual tree is the XML file at path, as the active application.</summary>
-        public WpfApplication LaunchNewApplication(string path)
+        public void LaunchNewApplication(string path)
         {
             _launchedApplicationPath = path;
             ActiveApplication = new WpfApplication(this, path);
-            return ActiveApplication;
         }
 
         /// <summary>
         /// Attaches to the program of a running process and makes it the active application. A program's
         /// visual tree is read from its XML file: applicationPath, else the one that this Manager launched.
         /// </summary>
-        public WpfApplication ConnectToApplication(Process process, string applicationPath)
+        public void ConnectToApplication(Process process, string applicationPath)
         {
             Log.WriteLine(string.Format("Connected to process {0} ({1})", process.Id, process.ProcessName));
             ActiveApplication = new WpfApplication(this, applicationPath ?? _launchedApplicationPath);
-            return ActiveApplication;
         }
     }
 }
