@@ -57,13 +57,13 @@ namespace ArtOfTest.WebAii.Core
         }
 
         /// <summary>
-        /// Attaches to the program of a running process and makes it the active application. A program's
-        /// visual tree is read from its XML file: applicationPath, else the one that this Manager launched.
+        /// Attaches to the program of a running process and makes it the active application: here the program
+        /// is always the one that this Manager launched, read anew from its XML file.
         /// </summary>
         public void ConnectToApplication(Process process, string applicationPath)
         {
             Log.WriteLine(string.Format("Connected to process {0} ({1})", process.Id, process.ProcessName));
-            ActiveApplication = new WpfApplication(this, applicationPath ?? _launchedApplicationPath);
+            ActiveApplication = new WpfApplication(this, _launchedApplicationPath);
         }
     }
 }

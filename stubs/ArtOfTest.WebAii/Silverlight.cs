@@ -81,7 +81,7 @@ namespace ArtOfTest.WebAii.Silverlight
             foreach (string step in path.Substring("XamlPath=".Length).Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 Match m = PathStep.Match(step);
-                if (from == null || !m.Success)
+                if (from == null)
                 {
                     return null;
                 }
